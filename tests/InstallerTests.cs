@@ -24,7 +24,8 @@ namespace Tests
         {
             File.Delete(Log);
             Run(Stubs, uninstall);
-            for (var i = 0; i < 100 && !(File.Exists(Log) && File.ReadAllText(Log).Contains(program)); i++)
+            // Install does not wait for its program; uninstall must, before the files go.
+            for (var i = 0; !uninstall && i < 100 && !(File.Exists(Log) && File.ReadAllText(Log).Contains(program)); i++)
             {
                 Thread.Sleep(100);
             }

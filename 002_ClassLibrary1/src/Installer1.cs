@@ -59,7 +59,7 @@ namespace ClassLibrary1
             string str = base.Context.Parameters["targetdir"];
             try
             {
-                Process.Start(str + @"\mysql\uninstallMysqlDatabase.exe");
+                Process.Start(str + @"\mysql\uninstallMysqlDatabase.exe").WaitForExit();
             }
             catch (Exception exception)
             {
