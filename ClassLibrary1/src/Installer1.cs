@@ -37,14 +37,14 @@ namespace ClassLibrary1
         protected override void OnAfterInstall(IDictionary savedState)
         {
             base.OnAfterInstall(savedState);
-            // If "targetdir" is not supplied, str is null and the path becomes
+            // If "targetdir" is not supplied, targetDir is null and the path becomes
             // "\mysql\installMysqlDatabase.exe" on the current drive.
-            string str = base.Context.Parameters["targetdir"];
+            string targetDir = base.Context.Parameters["targetdir"];
             try
             {
                 // Process.Start returns without waiting, so installation finishes while the
                 // database setup program may still be running.
-                Process.Start(str + @"\mysql\installMysqlDatabase.exe");
+                Process.Start(targetDir + @"\mysql\installMysqlDatabase.exe");
             }
             catch (Exception exception)
             {
@@ -56,10 +56,10 @@ namespace ClassLibrary1
         protected override void OnBeforeUninstall(IDictionary savedState)
         {
             base.OnBeforeUninstall(savedState);
-            string str = base.Context.Parameters["targetdir"];
+            string targetDir = base.Context.Parameters["targetdir"];
             try
             {
-                Process.Start(str + @"\mysql\uninstallMysqlDatabase.exe").WaitForExit();
+                Process.Start(targetDir + @"\mysql\uninstallMysqlDatabase.exe").WaitForExit();
             }
             catch (Exception exception)
             {
